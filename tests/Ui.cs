@@ -113,6 +113,7 @@ namespace Tests
 
         public void Dispose()
         {
+            (Field("listener") as System.Net.HttpListener)?.Close();
             Board.Dispose();
             Panel.Dispose();
             Application.DoEvents();
