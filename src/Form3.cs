@@ -939,7 +939,7 @@ namespace SolneVan
             context.Response.Close();
         }
 
-        private void btnWebRemoteOpenLink_Click(object sender, EventArgs e) { Process.Start(txtWebRemoteUrl.Text); }
+        private void btnWebRemoteOpenLink_Click(object sender, EventArgs e) { OpenLink(txtWebRemoteUrl.Text); }
 
         // Updates, registration, help
         async void CheckUpdate()
@@ -966,7 +966,7 @@ namespace SolneVan
             lblAppUpdate.Visible = false;
         }
 
-        private void btnUpdate_Click(object sender, EventArgs e) { Process.Start(WebSite + "download"); }
+        private void btnUpdate_Click(object sender, EventArgs e) { OpenLink(WebSite + "download"); }
 
         private void btnCloseNewVersion_Click(object sender, EventArgs e)
         {
@@ -1058,9 +1058,17 @@ namespace SolneVan
                 + "- With one screen the main board opens as a window beside the control panel.", label71.Text);
         }
 
-        private void button66_Click(object sender, EventArgs e) { Process.Start(WebSite + "extend-display"); }
-        private void linkLabel1_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e) { Process.Start(WebSite); }
-        private void button13_Click_1(object sender, EventArgs e) { Process.Start(WebSite + "register"); }
-        private void linkLabel4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { Process.Start("mailto:" + linkLabel4.Text); }
+        static void OpenLink(string link)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", link); // Mono opens no link by itself
+            else
+                Process.Start(link);
+        }
+
+        private void button66_Click(object sender, EventArgs e) { OpenLink(WebSite + "extend-display"); }
+        private void linkLabel1_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e) { OpenLink(WebSite); }
+        private void button13_Click_1(object sender, EventArgs e) { OpenLink(WebSite + "register"); }
+        private void linkLabel4_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { OpenLink("mailto:" + linkLabel4.Text); }
     }
 }
