@@ -225,7 +225,7 @@ namespace SolneVan
             numericUpDown5.Value = decimal.Parse(Setting("periodInterval", "10"));
             hornPath = Setting("horn");
             textBox71.Text = hornPath == "" ? "Default" : Path.GetFileName(hornPath);
-            pictureBox9.Image = LoadImage(Setting("logo"));
+            pictureBox9.Image = mainBoard.picLogo.Image = LoadImage(Setting("logo"));
             SetPicture(1, Setting("picture1"));
             SetPicture(2, Setting("picture2"));
             SetColor(1, Color.FromArgb(int.Parse(Setting("color1", SystemColors.Control.ToArgb().ToString()))));

@@ -161,6 +161,8 @@ namespace Tests
             File.Delete(exported);
             using (var ui = new Ui())
             {
+                ui.Tab("tabSettings", "tabDesign");
+                Ui.Modal(() => ui.Click("btnScoreboardLogo"), "Open", Picture(Color.Red));
                 ui.Tab("tabSettings", "tabGeneral");
                 ui.Find<NumericUpDown>("numericUpDown4").Value = 20;
                 ui.Find<TextBox>("txtFreeText").Text = "Exported";
@@ -173,10 +175,12 @@ namespace Tests
                 Ui.Modal(() => ui.Click("btnResetToFactory"), "Yes");
                 Assert.Equal(60, ui.Find<NumericUpDown>("numericUpDown4").Value);
                 Assert.Equal("Free Text Field", ui.Board.lblFreeText.Text);
+                Assert.NotEqual(Color.Red.ToArgb(), Pixel(ui.Board.picLogo.Image));
 
                 Ui.Modal(() => ui.Click("btnImportSettings"), "Open", exported);
                 Assert.Equal(20, ui.Find<NumericUpDown>("numericUpDown4").Value);
                 Assert.Equal("Exported", ui.Board.lblFreeText.Text);
+                Assert.Equal(Color.Red.ToArgb(), Pixel(ui.Board.picLogo.Image));
             }
             using (var ui = new Ui(fresh: false))
                 Assert.Equal("Exported", ui.Board.lblFreeText.Text);
