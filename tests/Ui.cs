@@ -80,7 +80,7 @@ namespace Tests
         }
 
         // Runs an action that opens a modal window (message box, dialog); answers it with the given button
-        // and returns the texts it showed.
+        // (typing the file name first, in a file dialog) until it closes, and returns the texts it showed.
         public static List<string> Modal(Action action, string answer = "OK", string file = null)
         {
             var shown = new List<string>();
@@ -89,8 +89,8 @@ namespace Tests
             {
                 Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
                 if (modal == null) return;
-                timer.Stop();
-                shown.Add(modal.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(modal) as string ?? modal.Text);
+                string text = modal.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(modal) as string ?? modal.Text;
+                if (!shown.Contains(text)) shown.Add(text);
                 if (file != null)
                     foreach (ComboBox box in All(modal).OfType<ComboBox>().Where(b => b.DropDownStyle == ComboBoxStyle.DropDown)) box.Text = file;
                 Button button = All(modal).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == answer);
