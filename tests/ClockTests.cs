@@ -89,7 +89,7 @@ namespace Tests
                 var player = (SoundPlayer)ui.Field("hornPlayer");
                 Assert.Equal("", player.SoundLocation);
                 Assert.NotNull(player.Stream);
-                string wav = Path.Combine(Path.GetTempPath(), "chosen.wav");
+                string wav = Ui.File("chosen.wav");
                 using (var writer = new BinaryWriter(File.Create(wav)))
                 {
                     writer.Write("RIFF".ToCharArray()); writer.Write(36 + 800); writer.Write("WAVEfmt ".ToCharArray());

@@ -9,7 +9,7 @@ namespace Tests
     {
         static string Media(string name)
         {
-            string path = Path.Combine(Path.GetTempPath(), name);
+            string path = Ui.File(name);
             File.WriteAllBytes(path, new byte[1]);
             return path;
         }

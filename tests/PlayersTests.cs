@@ -19,7 +19,7 @@ namespace Tests
         [Fact]
         public void PlayersAreAddedDeletedAndPickedAndKeptAfterARestart()
         {
-            string logo = Path.Combine(Path.GetTempPath(), "logo.png");
+            string logo = Ui.File("logo.png");
             using (var bitmap = new Bitmap(4, 4))
             {
                 bitmap.SetPixel(0, 0, Color.Green);

@@ -10,7 +10,7 @@ namespace Tests
     {
         static string Picture(Color color)
         {
-            string path = Path.Combine(Path.GetTempPath(), "picture" + color.Name + ".png");
+            string path = Ui.File("picture" + color.Name + ".png");
             using (var bitmap = new Bitmap(4, 4))
             {
                 bitmap.SetPixel(0, 0, color);
@@ -138,7 +138,7 @@ namespace Tests
                 ui.Tab("tabSettings", "tabTime");
                 ui.Find<NumericUpDown>("numericUpDown4").Value = 25;
                 ui.Tab("tabSettings", "tabSound");
-                string horn = Path.Combine(Path.GetTempPath(), "my horn.wav");
+                string horn = Ui.File("my horn.wav");
                 File.WriteAllBytes(horn, new byte[0]);
                 Ui.Modal(() => ui.Click("button75"), "Open", horn);
                 Assert.Equal("my horn.wav", ui.Text("textBox71"));
@@ -157,7 +157,7 @@ namespace Tests
         [Fact]
         public void ExportedSettingsAreImportedAndFactoryResetBringsTheDefaults()
         {
-            string exported = Path.Combine(Path.GetTempPath(), "exported.ini");
+            string exported = Ui.File("exported.ini");
             File.Delete(exported);
             using (var ui = new Ui())
             {

@@ -28,6 +28,14 @@ namespace Tests
             Board = Application.OpenForms.OfType<Form1>().Last();
         }
 
+        // A path for a test's own file, in a folder of this run that holds nothing else
+        public static string File(string name)
+        {
+            string folder = Path.Combine(Path.GetDirectoryName(DataFolder), "test files");
+            Directory.CreateDirectory(folder);
+            return Path.Combine(folder, name);
+        }
+
         public T Find<T>(string name) where T : Control
         {
             return (T)Panel.Controls.Find(name, true).Single();

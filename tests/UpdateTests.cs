@@ -135,7 +135,7 @@ namespace Tests
         [Fact]
         public void HelpLinksAndTipsOpen()
         {
-            string folder = Path.Combine(Path.GetTempPath(), "opener"), opened = Path.Combine(folder, "opened.txt");
+            string folder = Ui.File("opener"), opened = Path.Combine(folder, "opened.txt");
             Directory.CreateDirectory(folder);
             File.Delete(opened);
             File.WriteAllText(Path.Combine(folder, "xdg-open"), "#!/bin/sh\necho \"$1\" >> \"" + opened + "\"\n");
