@@ -92,10 +92,16 @@ namespace Tests
         public static List<string> Modal(Action action, string answer = "OK", string file = null)
         {
             var shown = new List<string>();
+            Form seen = null;
             var timer = new Timer { Interval = 300 };
             timer.Tick += (s, e) =>
             {
                 Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (modal != seen)
+                {
+                    seen = modal; // answered on the next tick, once the window has settled
+                    return;
+                }
                 if (modal == null) return;
                 string text = modal.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(modal) as string ?? modal.Text;
                 if (!shown.Contains(text)) shown.Add(text);
