@@ -62,7 +62,7 @@ namespace SolneVan
 
         public Label GameLabel(string tag)
         {
-            return new[] { lblGames1, lblGames2, lblGames3, lblGames4, lblGames5, lblGames6, lblGames7, lblGames8, lblGames9, lblGames10 }.First(l => (string)l.Tag == tag);
+            return Controls.OfType<Label>().First(l => (string)l.Tag == tag);
         }
 
         public void ShowServe(int server)
@@ -74,8 +74,8 @@ namespace SolneVan
         public void ShowFont()
         {
             Font font = fonts[form3.dataforfont];
-            foreach (Label digits in new[] { lblGames1, lblGames2, lblGames3, lblGames4, lblGames5, lblGames6, lblGames7, lblGames8, lblGames9, lblGames10,
-                lblPointsHome, lblPointsAway, lblHour, lblDots, lblMin, lblTimer })
+            foreach (Label digits in Controls.OfType<Label>().Where(l => l.Tag != null) // the games
+                .Concat(new[] { lblPointsHome, lblPointsAway, lblHour, lblDots, lblMin, lblTimer }))
                 digits.Font = new Font(font.FontFamily, digits.Font.Size, font.Style);
         }
 
