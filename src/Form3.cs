@@ -874,7 +874,14 @@ namespace SolneVan
             lblWebRemoteKey.Text = "PIN: " + webRemoteKey;
             listener = new HttpListener();
             listener.Prefixes.Add(Prefix);
-            listener.Start();
+            try { listener.Start(); }
+            catch (Exception ex) // no right to the address, or the port is taken
+            {
+                listener.Close();
+                listener = null;
+                MessageBox.Show("The remote control could not start: " + ex.Message);
+                return;
+            }
             txtWebRemoteUrl.Text = "http://" + LocalAddress() + ":3070/";
             pnlWebRemote.Visible = true;
             btnWebRemote.Text = "Stop";
@@ -897,7 +904,8 @@ namespace SolneVan
                 HttpListenerContext context;
                 try { context = await running.GetContextAsync(); }
                 catch (Exception) { return; } // the listener was stopped
-                Answer(context);
+                try { Answer(context); }
+                catch (Exception) { context.Response.Abort(); } // the client left before the answer, or it failed: the remote goes on
             }
         }
 

@@ -1,6 +1,8 @@
 using System;
 using System.Net;
 using System.Net.Http;
+using System.Net.Sockets;
+using System.Text;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -41,6 +43,13 @@ namespace Tests
                 Assert.Equal("Last command: start", ui.Text("lblWebRemoteStatus"));
                 Get("/command?c=servehome&pin=" + Pin(ui));
                 Assert.Equal(1, ui.Field("server"));
+                using (var phone = new TcpClient("127.0.0.1", 3070)) // a phone that leaves before the answer
+                {
+                    phone.Client.Send(Encoding.ASCII.GetBytes("GET / HTTP/1.1\r\nHost: phone\r\n\r\n"));
+                    System.Threading.Thread.Sleep(300);
+                    phone.LingerState = new LingerOption(true, 0);
+                }
+                Assert.Equal(HttpStatusCode.OK, Get("/").StatusCode);
                 ui.Click("btnWebRemote");
                 Assert.Equal("Start", ui.Text("btnWebRemote"));
                 Assert.False(ui.Find<System.Windows.Forms.Panel>("pnlWebRemote").Visible);
@@ -56,6 +65,11 @@ namespace Tests
             using (var ui = new Ui())
             {
                 ui.Tab("tabSettings", "tabRemote");
+                var taken = new TcpListener(IPAddress.Any, 3070);
+                taken.Start();
+                Assert.Contains("could not start", Ui.Modal(() => ui.Click("btnWebRemote"))[0]);
+                taken.Stop();
+                Assert.Equal("Start", ui.Text("btnWebRemote"));
                 ui.Click("btnWebRemote");
                 string wrong = Pin(ui) == "1000" ? "1001" : "1000";
                 Assert.Equal(HttpStatusCode.Forbidden, Get("/command?c=home&pin=" + wrong).StatusCode);
