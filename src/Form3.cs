@@ -481,7 +481,7 @@ namespace SolneVan
 
         private void timer3_Tick(object sender, EventArgs e)
         {
-            int left = int.Parse(textBox29.Text) - 1;
+            int left = (int.TryParse(textBox29.Text, out int shown) ? shown : int.Parse(mainBoard.lblTimer.Text)) - 1; // the box is being edited: the board's count goes on
             textBox29.Text = mainBoard.lblTimer.Text = left.ToString();
             if (left <= 0)
             {

@@ -75,6 +75,9 @@ namespace Tests
                 ui.Click("btnTimerPause");
                 Ui.Pump(() => false, 1300);
                 Assert.Equal("30", ui.Text("textBox29"));
+                ui.Find<TextBox>("textBox29").Text = "";
+                ui.Call("timer3_Tick"); // a tick while the box is being edited
+                Assert.Equal("29", ui.Board.lblTimer.Text);
                 ui.Find<TextBox>("textBox29").Text = "ten";
                 Assert.Contains("number", Ui.Modal(() => ui.Click("btnTimerStart"))[0]);
             }
