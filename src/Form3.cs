@@ -253,7 +253,7 @@ namespace SolneVan
 
         static Image LoadImage(string path)
         {
-            return path == "" ? Properties.Resources.tennis : Image.FromFile(path);
+            return path == "" || !File.Exists(path) ? Properties.Resources.tennis : Image.FromFile(path); // a moved picture gives way to the default
         }
 
         void SetPicture(int player, string path)
@@ -757,7 +757,8 @@ namespace SolneVan
         private void listBox2_SelectedValueChanged(object sender, EventArgs e)
         {
             string logo = listBox2.SelectedItem == null ? "" : PlayerLogo(listBox2.SelectedItem);
-            pictureBox16.Image = logo == "" ? null : Image.FromFile(logo);
+            pictureBox16.Image?.Dispose();
+            pictureBox16.Image = logo == "" || !File.Exists(logo) ? null : Image.FromFile(logo);
         }
 
         private void btnDeleteTeam_Click(object sender, EventArgs e)

@@ -60,6 +60,9 @@ namespace Tests
                 ui.Click("btnSelectTeamClose");
                 Assert.False(ui.Find<Panel>("pnlSelectTeam").Visible);
                 Assert.Equal("Player 1", ui.Text("txtHome"));
+                File.Delete(logo); // moved away after it was chosen
+                ui.Find<ListBox>("listBox2").SelectedItem = "Rafa";
+                Assert.Null(ui.Find<PictureBox>("pictureBox16").Image);
             }
         }
 

@@ -74,6 +74,9 @@ namespace Tests
                 ui.Click("btnPictureReset");
                 Assert.NotEqual(Color.Blue.ToArgb(), Pixel(ui.Board.picAway.Image));
             }
+            File.Delete(logo); // moved away after it was chosen
+            using (var ui = new Ui(fresh: false))
+                Assert.NotEqual(Color.Red.ToArgb(), Pixel(ui.Board.picLogo.Image));
         }
 
         [Fact]
