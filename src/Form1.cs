@@ -76,7 +76,11 @@ namespace SolneVan
             Font font = fonts[form3.dataforfont];
             foreach (Label digits in Controls.OfType<Label>().Where(l => l.Tag != null) // the games
                 .Concat(new[] { lblPointsHome, lblPointsAway, lblHour, lblDots, lblMin, lblTimer }))
-                digits.Font = new Font(font.FontFamily, digits.Font.Size, font.Style);
+            {
+                Font old = digits.Font;
+                digits.Font = new Font(font.FontFamily, old.Size, font.Style);
+                if (digits.Font != old) old.Dispose(); // a label keeps its font when the new one is equal
+            }
         }
 
         public void ShowSetTitle()
