@@ -492,7 +492,7 @@ namespace SolneVan
 
         private void button38_Click(object sender, EventArgs e)
         {
-            hornPlayer = hornPath == "" ? new SoundPlayer(new MemoryStream(Properties.Resources.horn)) : new SoundPlayer(hornPath);
+            hornPlayer = hornPath == "" || !File.Exists(hornPath) ? new SoundPlayer(new MemoryStream(Properties.Resources.horn)) : new SoundPlayer(hornPath);
             hornPlayer.Play();
         }
 

@@ -103,7 +103,12 @@ namespace Tests
                 Ui.Modal(() => ui.Click("button75"), "Open", wav);
                 ui.Tab("tabControlPanel");
                 ui.Click("btnHorn");
-                Assert.Equal(wav, ((SoundPlayer)ui.Field("hornPlayer")).SoundLocation);
+                var chosen = (SoundPlayer)ui.Field("hornPlayer");
+                Assert.Equal(wav, chosen.SoundLocation);
+                Ui.Pump(() => chosen.IsLoadCompleted);
+                File.Delete(wav); // moved away after it was chosen
+                ui.Click("btnHorn");
+                Assert.Equal("", ((SoundPlayer)ui.Field("hornPlayer")).SoundLocation);
             }
         }
 
