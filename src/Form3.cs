@@ -253,7 +253,7 @@ namespace SolneVan
 
         static Image LoadImage(string path)
         {
-            return path == "" || !File.Exists(path) ? Properties.Resources.tennis : Image.FromFile(path); // a moved picture gives way to the default
+            return File.Exists(path) ? Image.FromFile(path) : Properties.Resources.tennis; // no picture, or a moved one: the default
         }
 
         void SetPicture(int player, string path)
@@ -492,7 +492,7 @@ namespace SolneVan
 
         private void button38_Click(object sender, EventArgs e)
         {
-            hornPlayer = hornPath == "" || !File.Exists(hornPath) ? new SoundPlayer(new MemoryStream(Properties.Resources.horn)) : new SoundPlayer(hornPath);
+            hornPlayer = File.Exists(hornPath) ? new SoundPlayer(hornPath) : new SoundPlayer(new MemoryStream(Properties.Resources.horn));
             hornPlayer.Play();
         }
 
@@ -758,7 +758,7 @@ namespace SolneVan
         {
             string logo = listBox2.SelectedItem == null ? "" : PlayerLogo(listBox2.SelectedItem);
             pictureBox16.Image?.Dispose();
-            pictureBox16.Image = logo == "" || !File.Exists(logo) ? null : Image.FromFile(logo);
+            pictureBox16.Image = File.Exists(logo) ? Image.FromFile(logo) : null;
         }
 
         private void btnDeleteTeam_Click(object sender, EventArgs e)
