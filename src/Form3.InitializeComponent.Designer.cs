@@ -1203,7 +1203,7 @@ namespace SolneVan {
             // pictureBox10
             // 
             pictureBox10.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            pictureBox10.Image = (System.Drawing.Image)SolneVan.Properties.Resources.tennis;
+            pictureBox10.Image = SolneVan.Properties.Resources.tennis;
             pictureBox10.Location = new System.Drawing.Point(187, 296);
             pictureBox10.Name = "pictureBox10";
             pictureBox10.Size = new System.Drawing.Size(43, 46);
@@ -1214,7 +1214,7 @@ namespace SolneVan {
             // pictureBox8
             // 
             pictureBox8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            pictureBox8.Image = (System.Drawing.Image)SolneVan.Properties.Resources.tennis;
+            pictureBox8.Image = SolneVan.Properties.Resources.tennis;
             pictureBox8.Location = new System.Drawing.Point(187, 104);
             pictureBox8.Name = "pictureBox8";
             pictureBox8.Size = new System.Drawing.Size(43, 46);
@@ -1273,7 +1273,7 @@ namespace SolneVan {
             btnHorn.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right);
             btnHorn.BackColor = System.Drawing.Color.White;
             btnHorn.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 162);
-            btnHorn.Image = (System.Drawing.Image)SolneVan.Properties.Resources.horn1;
+            btnHorn.Image = SolneVan.Properties.Resources.horn1;
             btnHorn.ImageAlign = System.Drawing.ContentAlignment.TopLeft;
             btnHorn.Location = new System.Drawing.Point(758, 546);
             btnHorn.Name = "btnHorn";
@@ -1294,7 +1294,7 @@ namespace SolneVan {
             // 
             // pictureBox6
             // 
-            pictureBox6.Image = (System.Drawing.Image)SolneVan.Properties.Resources.grayarrowright;
+            pictureBox6.Image = SolneVan.Properties.Resources.grayarrowright;
             pictureBox6.Location = new System.Drawing.Point(4, 8);
             pictureBox6.Name = "pictureBox6";
             pictureBox6.Size = new System.Drawing.Size(40, 40);
@@ -1305,7 +1305,7 @@ namespace SolneVan {
             // 
             // pictureBox7
             // 
-            pictureBox7.Image = (System.Drawing.Image)SolneVan.Properties.Resources.yellowarrowright;
+            pictureBox7.Image = SolneVan.Properties.Resources.yellowarrowright;
             pictureBox7.Location = new System.Drawing.Point(4, 8);
             pictureBox7.Name = "pictureBox7";
             pictureBox7.Size = new System.Drawing.Size(40, 40);
@@ -1324,7 +1324,7 @@ namespace SolneVan {
             // 
             // pictureBox5
             // 
-            pictureBox5.Image = (System.Drawing.Image)SolneVan.Properties.Resources.grayarrowright;
+            pictureBox5.Image = SolneVan.Properties.Resources.grayarrowright;
             pictureBox5.Location = new System.Drawing.Point(4, 8);
             pictureBox5.Name = "pictureBox5";
             pictureBox5.Size = new System.Drawing.Size(40, 40);
@@ -1335,7 +1335,7 @@ namespace SolneVan {
             // 
             // pictureBox4
             // 
-            pictureBox4.Image = (System.Drawing.Image)SolneVan.Properties.Resources.yellowarrowright;
+            pictureBox4.Image = SolneVan.Properties.Resources.yellowarrowright;
             pictureBox4.Location = new System.Drawing.Point(4, 8);
             pictureBox4.Name = "pictureBox4";
             pictureBox4.Size = new System.Drawing.Size(40, 40);
@@ -1809,7 +1809,7 @@ namespace SolneVan {
             // pictureBox9
             // 
             pictureBox9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            pictureBox9.Image = (System.Drawing.Image)SolneVan.Properties.Resources.tennis;
+            pictureBox9.Image = SolneVan.Properties.Resources.tennis;
             pictureBox9.Location = new System.Drawing.Point(92, 154);
             pictureBox9.Name = "pictureBox9";
             pictureBox9.Size = new System.Drawing.Size(92, 71);
@@ -1922,7 +1922,7 @@ namespace SolneVan {
             // pictureBox15
             // 
             pictureBox15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            pictureBox15.Image = (System.Drawing.Image)SolneVan.Properties.Resources.tennis;
+            pictureBox15.Image = SolneVan.Properties.Resources.tennis;
             pictureBox15.Location = new System.Drawing.Point(164, 30);
             pictureBox15.Name = "pictureBox15";
             pictureBox15.Size = new System.Drawing.Size(92, 71);
@@ -1933,7 +1933,7 @@ namespace SolneVan {
             // pictureBox14
             // 
             pictureBox14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            pictureBox14.Image = (System.Drawing.Image)SolneVan.Properties.Resources.tennis;
+            pictureBox14.Image = SolneVan.Properties.Resources.tennis;
             pictureBox14.Location = new System.Drawing.Point(20, 30);
             pictureBox14.Name = "pictureBox14";
             pictureBox14.Size = new System.Drawing.Size(93, 71);
@@ -2037,7 +2037,7 @@ namespace SolneVan {
             // 
             // pictureBox12
             // 
-            pictureBox12.Image = (System.Drawing.Image)SolneVan.Properties.Resources.digit24;
+            pictureBox12.Image = SolneVan.Properties.Resources.digit24;
             pictureBox12.Location = new System.Drawing.Point(161, 79);
             pictureBox12.Name = "pictureBox12";
             pictureBox12.Size = new System.Drawing.Size(59, 50);
@@ -2047,7 +2047,7 @@ namespace SolneVan {
             // 
             // pictureBox11
             // 
-            pictureBox11.Image = (System.Drawing.Image)SolneVan.Properties.Resources.arial24;
+            pictureBox11.Image = SolneVan.Properties.Resources.arial24;
             pictureBox11.Location = new System.Drawing.Point(161, 23);
             pictureBox11.Name = "pictureBox11";
             pictureBox11.Size = new System.Drawing.Size(59, 50);
@@ -2079,7 +2079,7 @@ namespace SolneVan {
             // 
             // pictureBox3
             // 
-            pictureBox3.Image = (System.Drawing.Image)SolneVan.Properties.Resources._2;
+            pictureBox3.Image = SolneVan.Properties.Resources._2;
             pictureBox3.Location = new System.Drawing.Point(63, 23);
             pictureBox3.Name = "pictureBox3";
             pictureBox3.Size = new System.Drawing.Size(59, 50);
@@ -2089,7 +2089,7 @@ namespace SolneVan {
             // 
             // pictureBox2
             // 
-            pictureBox2.Image = (System.Drawing.Image)SolneVan.Properties.Resources._1;
+            pictureBox2.Image = SolneVan.Properties.Resources._1;
             pictureBox2.Location = new System.Drawing.Point(63, 79);
             pictureBox2.Name = "pictureBox2";
             pictureBox2.Size = new System.Drawing.Size(59, 50);
@@ -2649,7 +2649,7 @@ namespace SolneVan {
             // 
             // pictureBox52
             // 
-            pictureBox52.Image = (System.Drawing.Image)SolneVan.Properties.Resources.Example_clientServer;
+            pictureBox52.Image = SolneVan.Properties.Resources.Example_clientServer;
             pictureBox52.Location = new System.Drawing.Point(236, 102);
             pictureBox52.Name = "pictureBox52";
             pictureBox52.Size = new System.Drawing.Size(245, 140);
@@ -2719,7 +2719,7 @@ namespace SolneVan {
             // 
             pictureBox1.Anchor = System.Windows.Forms.AnchorStyles.Top;
             pictureBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            pictureBox1.Image = (System.Drawing.Image)SolneVan.Properties.Resources.new_help;
+            pictureBox1.Image = SolneVan.Properties.Resources.new_help;
             pictureBox1.Location = new System.Drawing.Point(257, 25);
             pictureBox1.Name = "pictureBox1";
             pictureBox1.Size = new System.Drawing.Size(484, 246);
@@ -2746,7 +2746,7 @@ namespace SolneVan {
             // pictureBox50
             // 
             pictureBox50.Anchor = (System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
-            pictureBox50.Image = (System.Drawing.Image)SolneVan.Properties.Resources.Evvidex;
+            pictureBox50.Image = SolneVan.Properties.Resources.Evvidex;
             pictureBox50.Location = new System.Drawing.Point(895, 3);
             pictureBox50.Name = "pictureBox50";
             pictureBox50.Size = new System.Drawing.Size(100, 100);
